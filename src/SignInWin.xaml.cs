@@ -137,6 +137,10 @@ namespace ExportYouTubeTabDll
                             sError += Properties.Resources.ExportWebTabDllLoginErrorGA;
                             if( bCapsLockOn ) sError += Properties.Resources.ExportWebTabDllLoginError2;
                             MessageBox.Show(sError, m_sProductName);
+                            // Shows the captcha, so the next sign-in sends its answer.
+                            string sCapchaUrl;
+                            m_ExportWebTab.GetCaptchaUrl(out sCapchaUrl);
+                            ShowCapcha(sCapchaUrl);
                             break;
                         case (int)ExportYouTubeTabLib.t_eLoginError.eLoginErrorAccountLockedDown:
                             sError = Properties.Resources.ExportWebTabDllLoginError3;

@@ -1,6 +1,13 @@
 // Stand-in for the export engine (ExportYouTubeTabLib) that the host hands to SignInWin. The real
 // engine signs in through the video site's sign-in service, which is not rebuilt here: this one
 // knows the one account given to its constructor and answers every sign-in against it.
+#region Using directives
+
+using System;
+using System.IO;
+
+#endregion
+
 namespace ExportYouTubeTabLib
 {
     public enum t_eLoginError
@@ -60,6 +67,15 @@ namespace ExportYouTubeTabLib
             {
                 m_nLastError = (int)t_eLoginError.eLoginErrorWrongCaptchaResponse;
             }
+        }
+
+        /// <summary>
+        /// The captcha is a blank placeholder image, copied beside this assembly.
+        /// </summary>
+        public void GetCaptchaUrl(out string sCaptchaUrl)
+        {
+            string sFolder = Path.GetDirectoryName(typeof(MVExportYouTubeTab).Assembly.Location);
+            sCaptchaUrl = new Uri(Path.Combine(sFolder, "captcha.png")).AbsoluteUri;
         }
 
         public void GetUserName(out string sUserName)
