@@ -123,7 +123,7 @@ namespace ExportYouTubeTabDll
                     // 20 is for CapsLock on windows
                     result = Win32API.GetKeyState(20);
                     // assume display the message for simple of maintenance
-                    bool bCapsLockOn = (((ushort)result & 0xffff) == 0) ? false : true;
+                    bool bCapsLockOn = (result != 0);
                     // The engine's last error code picks which message is shown.
                     m_ExportWebTab.GetLastError(out nError);
 
